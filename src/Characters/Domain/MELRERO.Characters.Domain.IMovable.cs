@@ -1,0 +1,58 @@
+using System;
+using MELRERO.Characters.Domain;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace MELRERO.Characters.Domain;
+
+/// <summary>
+/// Proxy for native movement; only Start and Stop have managed wrappers here.
+/// </summary>
+public class IMovable : Il2CppObjectBase
+{
+    private static readonly IntPtr NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector3_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0;
+
+    [CallerCount(0)]
+    public virtual unsafe void Start()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        // Virtual lookup on the runtime object, so the concrete class's Start runs.
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void Stop()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    static IMovable() 
+    {
+        Il2CppClassPointerStore<IMovable>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Characters.ABR.dll", "MELRERO.Characters.Domain", "IMovable");
+        // Both Move overloads are resolved by token, the first taking a Vector3 and a float, the
+        // second only a Vector3, but neither is wrapped here.
+        NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMovable>.NativeClassPtr, 100663381);
+        NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMovable>.NativeClassPtr, 100663382);
+        NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMovable>.NativeClassPtr, 100663383);
+        // The tokens are consecutive with those of the other contracts, all resolved from the same
+        // native assembly.
+        NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMovable>.NativeClassPtr, 100663384);
+    }
+
+    public IMovable(IntPtr pointer) : base(pointer)
+    {
+    }
+}
