@@ -8,8 +8,7 @@ namespace MELRERO.Characters.ApplicationBusinessRules
     /// Plays both visibility roles for one character. The single IsVisible flag is the only state
     /// that Show, Hide and GetAlpha read.
     /// </summary>
-    public class CompositeVisibility : MELRERO.Animations.ApplicationBusinessRules.IAnimationVisible,
-        MELRERO.Animations.ApplicationBusinessRules.ISpineClipVisible
+    public class CompositeVisibility
     {
         public CompositeVisibility(IAnimationVisible animationVisible, ISpineClipVisible spineClipVisible,
             bool isVisible)
@@ -42,25 +41,25 @@ namespace MELRERO.Characters.ApplicationBusinessRules
 
         #region Services
         /// <summary>
-        /// The interface Enable and Disable calls only record the current IsVisible into the
-        /// matching cache field. They leave IsVisible itself unchanged.
+        /// EnableAnimation, DisableAnimation, EnableSpineClip and DisableSpineClip only record the
+        /// current IsVisible into the matching cache field. They leave IsVisible itself unchanged.
         /// </summary>
-        void MELRERO.Animations.ApplicationBusinessRules.IAnimationVisible.Enable()
+        public virtual void EnableAnimation()
         {
             _cachedAnimationVisibility = IsVisible;
         }
 
-        void MELRERO.Animations.ApplicationBusinessRules.ISpineClipVisible.Disable()
+        public virtual void DisableSpineClip()
         {
             _cachedSpineVisibility = IsVisible;
         }
 
-        void MELRERO.Animations.ApplicationBusinessRules.ISpineClipVisible.Enable()
+        public virtual void EnableSpineClip()
         {
             _cachedSpineVisibility = IsVisible;
         }
 
-        void MELRERO.Animations.ApplicationBusinessRules.IAnimationVisible.Disable()
+        public virtual void DisableAnimation()
         {
             _cachedAnimationVisibility = IsVisible;
         }

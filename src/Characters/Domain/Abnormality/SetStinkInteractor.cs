@@ -3,7 +3,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UniRx;
-using ST.Geometry;
 
 namespace MELRERO.Characters.Domain.Abnormality
 {

@@ -1,0 +1,49 @@
+using System;
+using Il2CppInterop.Runtime.Runtime;
+using MELRERO.Characters.ApplicationBusinessRules;
+using UnityEngine;
+using Xunit;
+
+namespace Characters.Tests
+{
+    public unsafe class CharacterVisibilityTests
+    {
+        [Fact]
+        public void ShowsAndHidesThroughTheClassAndItsInterface()
+        {
+            IntPtr klass = Game.Class<CharacterVisibility>();
+            void Both(int classToken, int interfaceToken, NativeMethod body)
+            {
+                Game.On<CharacterVisibility>(klass, classToken, body);
+                Game.On<ICharacterVisibility>(klass, interfaceToken, body);
+            }
+            Game.On<CharacterVisibility>(klass, 100663350, (self, args) => { Game.Field<IntPtr>(self, "_spriteRenderer") = (IntPtr)args[0]; return IntPtr.Zero; });
+            Both(100663351, 100663345, (self, args) => Il2CppStandIn.Box(Game.Field<bool>(self, "_isVisible")));
+            Both(100663352, 100663346, (self, args) => { Game.Field<bool>(self, "_isVisible") = true; return IntPtr.Zero; });
+            Both(100663353, 100663347, (self, args) => { Game.Field<bool>(self, "_isVisible") = false; return IntPtr.Zero; });
+            Both(100663355, 100663349, (self, args) => Il2CppStandIn.Box(Game.Field<bool>(self, "_isVisible") ? 1f : 0f));
+
+            var renderer = new SpriteRenderer(Game.New(Game.Class("SpriteRenderer")));
+            var visibility = new CharacterVisibility(renderer);
+            Assert.Equal(renderer.Pointer, visibility._spriteRenderer.Pointer);
+            var other = new SpriteRenderer(Game.New(Game.Class("SpriteRenderer")));
+            visibility._spriteRenderer = other;
+            Assert.Equal(other.Pointer, Game.Field<IntPtr>(visibility.Pointer, "_spriteRenderer"));
+
+            visibility.Show();
+            Assert.True(visibility.IsVisible);
+            Assert.Equal(1f, visibility.GetAlpha());
+            visibility.Hide();
+            Assert.False(visibility.IsVisible);
+            Assert.Equal(0f, visibility.GetAlpha());
+
+            var asInterface = new ICharacterVisibility(visibility.Pointer);
+            asInterface.Show();
+            Assert.True(asInterface.IsVisible);
+            Assert.Equal(1f, asInterface.GetAlpha());
+            asInterface.Hide();
+            Assert.False(visibility.IsVisible);
+            Assert.Equal(0f, asInterface.GetAlpha());
+        }
+    }
+}
