@@ -9,7 +9,7 @@ namespace Characters.Tests
     public unsafe class CharacterVisibilityTests
     {
         [Fact]
-        public void ShowsAndHidesThroughTheClassAndItsInterface()
+        public void ShowsHidesAndFadesThroughTheClassAndItsInterface()
         {
             IntPtr klass = Game.Class<CharacterVisibility>();
             void Both(int classToken, int interfaceToken, NativeMethod body)
@@ -19,9 +19,10 @@ namespace Characters.Tests
             }
             Game.On<CharacterVisibility>(klass, 100663350, (self, args) => { Game.Field<IntPtr>(self, "_spriteRenderer") = (IntPtr)args[0]; return IntPtr.Zero; });
             Both(100663351, 100663345, (self, args) => Il2CppStandIn.Box(Game.Field<bool>(self, "_isVisible")));
-            Both(100663352, 100663346, (self, args) => { Game.Field<bool>(self, "_isVisible") = true; return IntPtr.Zero; });
-            Both(100663353, 100663347, (self, args) => { Game.Field<bool>(self, "_isVisible") = false; return IntPtr.Zero; });
-            Both(100663355, 100663349, (self, args) => Il2CppStandIn.Box(Game.Field<bool>(self, "_isVisible") ? 1f : 0f));
+            Both(100663352, 100663346, (self, args) => { Game.Field<bool>(self, "_isVisible") = true; Game.Field<float>(self, "_alpha") = 1; return IntPtr.Zero; });
+            Both(100663353, 100663347, (self, args) => { Game.Field<bool>(self, "_isVisible") = false; Game.Field<float>(self, "_alpha") = 0; return IntPtr.Zero; });
+            Both(100663354, 100663348, (self, args) => { Game.Field<float>(self, "_alpha") = Game.Arg<float>(args, 0); return IntPtr.Zero; });
+            Both(100663355, 100663349, (self, args) => Il2CppStandIn.Box(Game.Field<float>(self, "_alpha")));
 
             var renderer = new SpriteRenderer(Game.New(Game.Class("SpriteRenderer")));
             var visibility = new CharacterVisibility(renderer);
@@ -36,6 +37,8 @@ namespace Characters.Tests
             visibility.Hide();
             Assert.False(visibility.IsVisible);
             Assert.Equal(0f, visibility.GetAlpha());
+            visibility.SetAlpha(0.25f);
+            Assert.Equal(0.25f, visibility.GetAlpha());
 
             var asInterface = new ICharacterVisibility(visibility.Pointer);
             asInterface.Show();
@@ -44,6 +47,8 @@ namespace Characters.Tests
             asInterface.Hide();
             Assert.False(visibility.IsVisible);
             Assert.Equal(0f, asInterface.GetAlpha());
+            asInterface.SetAlpha(0.5f);
+            Assert.Equal(0.5f, visibility.GetAlpha());
         }
     }
 }

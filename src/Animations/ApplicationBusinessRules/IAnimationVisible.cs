@@ -36,12 +36,22 @@ namespace MELRERO.Animations.ApplicationBusinessRules
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public virtual unsafe void SetVisibility(bool isVisible)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&isVisible);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAnimationVisible.NativeMethodInfoPtr_SetVisibility_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         static IAnimationVisible()
         {
             Il2CppClassPointerStore<IAnimationVisible>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Characters.ABR.dll", "ST.Animations.ApplicationBusinessRules", "IAnimationVisible");
             IAnimationVisible.NativeMethodInfoPtr_Enable_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationVisible>.NativeClassPtr, 100663301);
             IAnimationVisible.NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationVisible>.NativeClassPtr, 100663302);
-            // SetVisibility is resolved, yet no managed method here calls it.
             IAnimationVisible.NativeMethodInfoPtr_SetVisibility_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAnimationVisible>.NativeClassPtr, 100663303);
         }
 

@@ -36,12 +36,22 @@ namespace MELRERO.Animations.ApplicationBusinessRules
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public virtual unsafe void SetVisibility(bool isVisible)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&isVisible);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISpineClipVisible.NativeMethodInfoPtr_SetVisibility_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         static ISpineClipVisible()
         {
             Il2CppClassPointerStore<ISpineClipVisible>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Characters.ABR.dll", "ST.Animations.ApplicationBusinessRules", "ISpineClipVisible");
             ISpineClipVisible.NativeMethodInfoPtr_Enable_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpineClipVisible>.NativeClassPtr, 100663304);
             ISpineClipVisible.NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpineClipVisible>.NativeClassPtr, 100663305);
-            // The SetVisibility handle is cached, though no managed method here calls it.
             ISpineClipVisible.NativeMethodInfoPtr_SetVisibility_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpineClipVisible>.NativeClassPtr, 100663306);
         }
 

@@ -172,6 +172,16 @@ public class CanAttackCharacterType : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(returnedException); return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
+[CallerCount(0)]
+    public unsafe CanAttackCharacterType(CharacterTypeTag characterType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanAttackCharacterType>.NativeClassPtr))
+    {
+        IntPtr returnedException = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&characterType);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterTypeTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
+        Il2CppException.RaiseExceptionIfNecessary(returnedException);
+    }
+
 /// <summary>
 /// Copy constructor. A fresh native object is allocated first and the protected native constructor
 /// then fills it from the original.
@@ -189,9 +199,6 @@ public class CanAttackCharacterType : Il2CppSystem.Object
 
     // Fields
     private static readonly IntPtr NativeMethodInfoPtr_get_EqualityContract_Protected_Virtual_New_get_Type_0;
-    /// <summary>
-    /// Resolved in the static constructor but not called by any member shown here.
-    /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_CharacterTypeTag_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_CharacterType_Public_get_CharacterTypeTag_0;
     private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;

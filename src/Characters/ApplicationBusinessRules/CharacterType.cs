@@ -169,6 +169,19 @@ namespace MELRERO.Characters.ApplicationBusinessRules
             return result == IntPtr.Zero ? null : new CharacterType(result);
         }
 
+        [CallerCount(0)]
+        public unsafe CharacterType(CharacterTypeTag characterTypeTag)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterType>.NativeClassPtr))
+        {
+            // The tag is a value argument, so its address goes in the argument slot.
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&characterTypeTag);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterTypeTag_0, self, (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// Copy constructor: first allocates a fresh native object of this class through the
         /// pointer constructor, then runs the native copy constructor on it with original's data.

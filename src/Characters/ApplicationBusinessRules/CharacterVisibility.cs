@@ -96,6 +96,18 @@ namespace MELRERO.Characters.ApplicationBusinessRules
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
+        [CallerCount(0)]
+        
+        public virtual unsafe void SetAlpha(System.Single alpha)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** param = stackalloc void*[1];
+            param[0] = &alpha;
+            IntPtr ex = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAlpha_Public_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
         [CallerCount(0), CachedScanResults(RefRangeEnd = 0, XrefRangeStart = 896072, XrefRangeEnd = 896073, RefRangeStart = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         
         public virtual unsafe System.Single GetAlpha()
@@ -121,9 +133,6 @@ namespace MELRERO.Characters.ApplicationBusinessRules
 
 		private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0;
 
-		/// <summary>
-		/// Resolved but no method in this class invokes it.
-		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_SetAlpha_Public_Virtual_Final_New_Void_Single_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetAlpha_Public_Virtual_Final_New_Single_0;

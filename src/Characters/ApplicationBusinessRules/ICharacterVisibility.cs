@@ -25,8 +25,7 @@ namespace MELRERO.Characters.ApplicationBusinessRules
         private static readonly IntPtr NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0;
 
         /// <summary>
-        /// Looked up but no wrapper method in this class invokes it, so setting alpha cannot be
-        /// reached through this type.
+        /// The abstract Show slot; Show resolves it against the object's own class on every call.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_0;
 
@@ -80,6 +79,19 @@ namespace MELRERO.Characters.ApplicationBusinessRules
             void** param = null;
             IntPtr ex = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Hide_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        [CallerCount(0)]
+        
+        public virtual unsafe void SetAlpha(System.Single alpha)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** param = stackalloc void*[1];
+            // The float goes in by address, as the runtime expects for a value argument.
+            param[0] = &alpha;
+            IntPtr ex = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAlpha_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

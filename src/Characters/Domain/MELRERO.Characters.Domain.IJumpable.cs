@@ -28,6 +28,18 @@ public class IJumpable : Il2CppObjectBase
     }
 
     [CallerCount(0)]
+    public virtual unsafe void Update(float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr* arguments = stackalloc IntPtr[1];
+        arguments[0] = (IntPtr)(&deltaTime);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     public virtual unsafe bool IsFinished()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -43,8 +55,6 @@ public class IJumpable : Il2CppObjectBase
     {
         Il2CppClassPointerStore<IJumpable>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Characters.ABR.dll", "MELRERO.Characters.Domain", "IJumpable");
         NativeMethodInfoPtr_Begin_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IJumpable>.NativeClassPtr, 100663378);
-        // Update's method pointer is resolved, but this proxy exposes no managed method that calls
-        // it.
         NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IJumpable>.NativeClassPtr, 100663379);
         NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IJumpable>.NativeClassPtr, 100663380);
     }

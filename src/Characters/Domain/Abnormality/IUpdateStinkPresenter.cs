@@ -9,7 +9,7 @@ namespace MELRERO.Characters.Domain.Abnormality
 {
     /// <summary>
     /// Wrapper for the native stink presenter update, whose native method takes two TimeSpan
-    /// arguments; only its handle is bound here.
+    /// arguments.
     /// </summary>
     public class IUpdateStinkPresenter : Il2CppObjectBase
     {
@@ -26,6 +26,18 @@ namespace MELRERO.Characters.Domain.Abnormality
         /// </summary>
         public IUpdateStinkPresenter(nint pointer) : base(pointer)
         {
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void Update(TimeSpan remaining, TimeSpan duration)
+        {
+            var ___args = stackalloc IntPtr[2];
+            // Each TimeSpan goes in by address: a single long of ticks, the native layout.
+            ___args[0] = (IntPtr)(&remaining);
+            ___args[1] = (IntPtr)(&duration);
+            IntPtr exc = default;
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_TimeSpan_TimeSpan_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
+            if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
     }
 }

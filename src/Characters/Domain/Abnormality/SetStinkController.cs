@@ -42,6 +42,17 @@ public class SetStinkController : MonoBehaviour
 		}
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetStink(TimeSpan duration)
+	{
+		var __this = this;
+		IntPtr __exception = default;
+		var __argarray = stackalloc IntPtr[1];
+		__argarray[0] = (IntPtr)(&duration);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStink_Public_Void_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__argarray, ref __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
 	[CallerCount(290)]
 	[CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe SetStinkController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetStinkController>.NativeClassPtr))

@@ -47,6 +47,16 @@ namespace MELRERO.Characters.Domain.Abnormality
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
+        [CallerCount(0)]
+        public unsafe void SetStink(TimeSpan duration)
+        {
+            IntPtr ptr = default(IntPtr);
+            IntPtr* ptr2 = stackalloc IntPtr[1];
+            *ptr2 = (IntPtr)(&duration);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStink_Public_Void_TimeSpan_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
         /// <summary>
         /// Reads and writes go straight to native memory at the field's runtime offset; nothing is
         /// cached on the managed side.

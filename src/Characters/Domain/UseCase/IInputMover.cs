@@ -37,6 +37,17 @@ namespace MELRERO.Characters.Domain.UseCase
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void Move(Vector2 input, float deltaTime)
+        {
+            var ___args = stackalloc IntPtr[2];
+            ___args[0] = (IntPtr)(&input);
+            ___args[1] = (IntPtr)(&deltaTime);
+            IntPtr exc = default;
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector2_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
+            if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe void StartInputMovement(Il2CppSystem.Func<Vector3> inputAction)
         {
             // The delegate must be a native Func, not a managed one, because its pointer is handed

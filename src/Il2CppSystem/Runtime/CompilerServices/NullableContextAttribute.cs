@@ -43,6 +43,16 @@ namespace Il2CppSystem.Runtime.CompilerServices
         {
         }
 
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe NullableContextAttribute(byte a) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullableContextAttribute>.NativeClassPtr))
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&a);
+            IL2CPP.il2cpp_runtime_invoke(NullableContextAttribute.NativeMethodInfoPtr__ctor_Public_Void_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_Flag;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Byte_0;
