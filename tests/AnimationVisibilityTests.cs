@@ -11,12 +11,12 @@ namespace Characters.Tests
         public void AnimationAndSpineClipVisibilityReachTheGame()
         {
             IntPtr sprite = Game.Class("AnimatedSprite");
-            Game.On<IAnimationVisible>(sprite, 100663301, (self, args) => { Game.Field<bool>(self, "_animation") = true; return IntPtr.Zero; });
-            Game.On<IAnimationVisible>(sprite, 100663302, (self, args) => { Game.Field<bool>(self, "_animation") = false; return IntPtr.Zero; });
-            Game.On<IAnimationVisible>(sprite, 100663303, (self, args) => { Game.Field<bool>(self, "_animation") = Game.Arg<bool>(args, 0); return IntPtr.Zero; });
-            Game.On<ISpineClipVisible>(sprite, 100663304, (self, args) => { Game.Field<bool>(self, "_clip") = true; return IntPtr.Zero; });
-            Game.On<ISpineClipVisible>(sprite, 100663305, (self, args) => { Game.Field<bool>(self, "_clip") = false; return IntPtr.Zero; });
-            Game.On<ISpineClipVisible>(sprite, 100663306, (self, args) => { Game.Field<bool>(self, "_clip") = Game.Arg<bool>(args, 0); return IntPtr.Zero; });
+            Game.On<IAnimationVisible>(sprite, 100663301, Game.Set("_animation", true));
+            Game.On<IAnimationVisible>(sprite, 100663302, Game.Set("_animation", false));
+            Game.On<IAnimationVisible>(sprite, 100663303, Game.Keep<bool>("_animation"));
+            Game.On<ISpineClipVisible>(sprite, 100663304, Game.Set("_clip", true));
+            Game.On<ISpineClipVisible>(sprite, 100663305, Game.Set("_clip", false));
+            Game.On<ISpineClipVisible>(sprite, 100663306, Game.Keep<bool>("_clip"));
             IntPtr obj = Game.New(sprite);
             var animation = new IAnimationVisible(obj);
             var clip = new ISpineClipVisible(obj);
@@ -42,7 +42,7 @@ namespace Characters.Tests
         {
             IntPtr klass = Game.Class<AnimationVisibleDecorator>();
             IntPtr Animation(IntPtr self) => Game.Field<IntPtr>(self, "_animationVisible");
-            Game.On<AnimationVisibleDecorator>(klass, 100663314, (self, args) => { Game.Field<bool>(self, "_cachedVisibility") = true; return IntPtr.Zero; });
+            Game.On<AnimationVisibleDecorator>(klass, 100663314, Game.Set("_cachedVisibility", true));
             Game.On<AnimationVisibleDecorator>(klass, 100663311, (self, args) => { Game.Field<bool>(Animation(self), "_shown") = Game.Field<bool>(self, "_cachedVisibility"); return IntPtr.Zero; });
             Game.On<AnimationVisibleDecorator>(klass, 100663312, (self, args) => { Game.Field<bool>(Animation(self), "_shown") = false; return IntPtr.Zero; });
             Game.On<AnimationVisibleDecorator>(klass, 100663313, (self, args) =>

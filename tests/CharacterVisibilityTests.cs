@@ -17,12 +17,12 @@ namespace Characters.Tests
                 Game.On<CharacterVisibility>(klass, classToken, body);
                 Game.On<ICharacterVisibility>(klass, interfaceToken, body);
             }
-            Game.On<CharacterVisibility>(klass, 100663350, (self, args) => { Game.Field<IntPtr>(self, "_spriteRenderer") = (IntPtr)args[0]; return IntPtr.Zero; });
-            Both(100663351, 100663345, (self, args) => Il2CppStandIn.Box(Game.Field<bool>(self, "_isVisible")));
+            Game.On<CharacterVisibility>(klass, 100663350, Game.KeepObject("_spriteRenderer"));
+            Both(100663351, 100663345, Game.Read<bool>("_isVisible"));
             Both(100663352, 100663346, (self, args) => { Game.Field<bool>(self, "_isVisible") = true; Game.Field<float>(self, "_alpha") = 1; return IntPtr.Zero; });
             Both(100663353, 100663347, (self, args) => { Game.Field<bool>(self, "_isVisible") = false; Game.Field<float>(self, "_alpha") = 0; return IntPtr.Zero; });
-            Both(100663354, 100663348, (self, args) => { Game.Field<float>(self, "_alpha") = Game.Arg<float>(args, 0); return IntPtr.Zero; });
-            Both(100663355, 100663349, (self, args) => Il2CppStandIn.Box(Game.Field<float>(self, "_alpha")));
+            Both(100663354, 100663348, Game.Keep<float>("_alpha"));
+            Both(100663355, 100663349, Game.Read<float>("_alpha"));
 
             var renderer = new SpriteRenderer(Game.New(Game.Class("SpriteRenderer")));
             var visibility = new CharacterVisibility(renderer);

@@ -28,6 +28,16 @@ namespace Characters.Tests
             return ref *(TValue*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(*(IntPtr*)obj, name)));
         }
 
+        // Bodies that set a field, keep their first argument in it (a value, or an object), or return
+        // the field boxed.
+        public static NativeMethod Set<TValue>(string field, TValue value) where TValue : unmanaged => (self, args) => { Field<TValue>(self, field) = value; return IntPtr.Zero; };
+
+        public static NativeMethod Keep<TValue>(string field) where TValue : unmanaged => (self, args) => { Field<TValue>(self, field) = Arg<TValue>(args, 0); return IntPtr.Zero; };
+
+        public static NativeMethod KeepObject(string field) => (self, args) => { Field<IntPtr>(self, field) = (IntPtr)args[0]; return IntPtr.Zero; };
+
+        public static NativeMethod Read<TValue>(string field) where TValue : unmanaged => (self, args) => Il2CppStandIn.Box(Field<TValue>(self, field));
+
         public static ref TValue Arg<TValue>(void** args, int index) where TValue : unmanaged => ref *(TValue*)args[index];
     }
 }
