@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop.Common's attributes, which the registry does not serve: the
-// generator's scan annotations on the proxies' members. They only record their values.
+// generator's scan annotations on the proxies' members, which nothing here reads.
 using System;
 
 namespace Il2CppInterop.Common.Attributes
@@ -9,10 +9,7 @@ namespace Il2CppInterop.Common.Attributes
     {
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
-
-        public int Count { get; }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
