@@ -96,14 +96,13 @@ namespace MELRERO.Characters.ApplicationBusinessRules
         {
             // This throws if the wrapper holds no native object, before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ZERO = default;
-            IntPtr** EMPTY = null;
+            IntPtr exception = default;
             // The method takes no arguments, so the argument array is null. A native exception is
-            // returned through ZERO rather than thrown.
-            var ret = IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)EMPTY, ref ZERO);
+            // returned through exception rather than thrown.
+            IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // This rethrows any captured native exception as a managed one, so a failure in the
             // game surfaces here.
-            Il2CppException.RaiseExceptionIfNecessary(ZERO);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
@@ -111,10 +110,9 @@ namespace MELRERO.Characters.ApplicationBusinessRules
         public unsafe virtual void Disable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ZERO = default;
-            IntPtr** EMPTY = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)EMPTY, ref ZERO);
-            Il2CppException.RaiseExceptionIfNecessary(ZERO);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
@@ -122,10 +120,9 @@ namespace MELRERO.Characters.ApplicationBusinessRules
         public unsafe void Initialize()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ZERO = default;
-            IntPtr** EMPTY = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)EMPTY, ref ZERO);
-            Il2CppException.RaiseExceptionIfNecessary(ZERO);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(1864)]
@@ -133,7 +130,7 @@ namespace MELRERO.Characters.ApplicationBusinessRules
         public unsafe AnimationVisibleDecorator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationVisibleDecorator>.NativeClassPtr))
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(AnimationVisibleDecorator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
