@@ -17,13 +17,12 @@ namespace MELRERO.Characters.Domain
 		{
 			// Throws before any native call if this wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* wrappedParams = stackalloc IntPtr[1];
 			*wrappedParams = IL2CPP.Il2CppObjectBaseToPtr(characterToken);
-			IntPtr obj = DeathSignalEventHandler.NativeMethodInfoPtr_SendDeathSignal_Public_Virtual_Final_New_Void_CharacterToken_0;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrappedParams, ref num);
-			// Turns a native exception reported through num into a managed throw.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(DeathSignalEventHandler.NativeMethodInfoPtr_SendDeathSignal_Public_Virtual_Final_New_Void_CharacterToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrappedParams, ref exception);
+			// Turns a native exception reported through the exception slot into a managed throw.
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public virtual unsafe Il2CppSystem.IObservable<CharacterToken> OnCharacterDead
@@ -33,14 +32,11 @@ namespace MELRERO.Characters.Domain
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* wrappedParams = null;
-				IntPtr obj = DeathSignalEventHandler.NativeMethodInfoPtr_get_OnCharacterDead_Public_Virtual_Final_New_get_IObservable_1_CharacterToken_0;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrappedParams, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
-				IntPtr intPtr2 = intPtr;
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeathSignalEventHandler.NativeMethodInfoPtr_get_OnCharacterDead_Public_Virtual_Final_New_get_IObservable_1_CharacterToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer from the native getter is returned as null, not as a wrapper.
-				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.IObservable<CharacterToken>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.IObservable<CharacterToken>(intPtr) : null;
 			}
 		}
 			
@@ -48,11 +44,9 @@ namespace MELRERO.Characters.Domain
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 896132, XrefRangeEnd = 896141, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe DeathSignalEventHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeathSignalEventHandler>.NativeClassPtr))
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr* wrappedParams = null;
-			IntPtr obj = DeathSignalEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrappedParams, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(DeathSignalEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static DeathSignalEventHandler()
@@ -87,8 +81,8 @@ namespace MELRERO.Characters.Domain
 			{
 				// The field's address is the object's address plus the offset reported by the
 				// runtime.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DeathSignalEventHandler.NativeFieldInfoPtr__onCharacterDead));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DeathSignalEventHandler.NativeFieldInfoPtr__onCharacterDead));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 != IntPtr.Zero) ? new UniRx.Subject<CharacterToken>(intPtr2) : null;
 			}
 			set
@@ -97,7 +91,7 @@ namespace MELRERO.Characters.Domain
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference. A plain pointer write would skip it. A null value stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DeathSignalEventHandler.NativeFieldInfoPtr__onCharacterDead)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DeathSignalEventHandler.NativeFieldInfoPtr__onCharacterDead)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
