@@ -178,7 +178,7 @@ public class CanAttackCharacterType : Il2CppSystem.Object
         IntPtr returnedException = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&characterType);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterTypeTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterTypeTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
 
@@ -193,7 +193,7 @@ public class CanAttackCharacterType : Il2CppSystem.Object
         IntPtr returnedException = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(original);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_CanAttackCharacterType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_CanAttackCharacterType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
 

@@ -45,7 +45,7 @@ public class CharacterPositionData : Il2CppSystem.Object
         IntPtr returnedException = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(rootPosition);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
 

@@ -50,7 +50,7 @@ namespace MELRERO.Characters.Domain
             System.IntPtr exception = default;
             // Runs the native constructor on the object allocated in the base call; a native
             // exception comes back through exception and is rethrown next.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterToken.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterToken.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static CharacterToken()

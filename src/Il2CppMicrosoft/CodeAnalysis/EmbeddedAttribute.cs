@@ -18,8 +18,7 @@ namespace Il2CppMicrosoft.CodeAnalysis
             // The native constructor takes no arguments, so a null argument array is passed and
             // any thrown native exception is rethrown here.
             IntPtr exception = IntPtr.Zero;
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(EmbeddedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(EmbeddedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

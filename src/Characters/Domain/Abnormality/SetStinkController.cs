@@ -59,8 +59,7 @@ public class SetStinkController : MonoBehaviour
 	{
 		var __this = this;
 		IntPtr __exception = default;
-		var __argarray = (void**)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __argarray, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref __exception);
 		// Rethrows any exception from the native constructor as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}

@@ -43,7 +43,7 @@ namespace MELRERO.Characters.Domain.UseCase
             ___args[0] = (IntPtr)(&input);
             ___args[1] = (IntPtr)(&deltaTime);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector2_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector2_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -56,7 +56,7 @@ namespace MELRERO.Characters.Domain.UseCase
             // A null delegate is passed through as a zero pointer without a managed-side check.
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_StartInputMovement_Public_Abstract_Virtual_New_Void_Func_1_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_StartInputMovement_Public_Abstract_Virtual_New_Void_Func_1_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -66,7 +66,7 @@ namespace MELRERO.Characters.Domain.UseCase
             IntPtr exc = default;
             // Stopping goes through the same override lookup as starting, so both reach the same
             // implementation.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_StopInputMovement_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_StopInputMovement_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
     }
