@@ -19,11 +19,11 @@ public class ZSpeedValue : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed));
-			return *(float*)(void*)ptr;
+			return *(float*)ptr;
 		}
 		set
 		{
-			*(float*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)) = value;
 		}
 	}
 
@@ -34,11 +34,11 @@ public class ZSpeedValue : Il2CppSystem.Object
 			System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Velocity));
 			// This returns a copy, so changing x or y on the result leaves the native field
 			// untouched; assign the whole Velocity back.
-			return *(Vector2*)(void*)ptr;
+			return *(Vector2*)ptr;
 		}
 		set
 		{
-			*(Vector2*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Velocity)) = value;
+			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Velocity)) = value;
 		}
 	}
 
@@ -46,11 +46,11 @@ public class ZSpeedValue : Il2CppSystem.Object
 	public unsafe ZSpeedValue()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZSpeedValue>.NativeClassPtr))
 	{
-		System.IntPtr intPtr = default(System.IntPtr);
+		System.IntPtr exception = default(System.IntPtr);
 		// Runs the native constructor on the newly allocated object; a native exception comes back
-		// through intPtr and is rethrown here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// through exception and is rethrown here.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -28,8 +28,7 @@ public class SetStinkController : MonoBehaviour
 	{
 		get
 		{
-			var __this = this;
-			var __field_pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__setStinkInteractor));
+			var __field_pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__setStinkInteractor));
 			// A zero pointer reads as null; otherwise every read builds a new wrapper around the
 			// same native object.
 			return __field_pointer == IntPtr.Zero ? null : new SetStinkInteractor(__field_pointer);
@@ -45,11 +44,10 @@ public class SetStinkController : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void SetStink(TimeSpan duration)
 	{
-		var __this = this;
 		IntPtr __exception = default;
 		var __argarray = stackalloc IntPtr[1];
 		__argarray[0] = (IntPtr)(&duration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStink_Public_Void_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__argarray, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStink_Public_Void_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__argarray, ref __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -57,9 +55,8 @@ public class SetStinkController : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe SetStinkController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetStinkController>.NativeClassPtr))
 	{
-		var __this = this;
 		IntPtr __exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
 		// Rethrows any exception from the native constructor as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}

@@ -20,8 +20,8 @@ namespace Il2CppSystem.Runtime.CompilerServices
             {
                 // The field slot holds a reference, so the slot address is found from the object
                 // base plus the field offset and then read.
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NullableAttribute.NativeFieldInfoPtr_NullableFlags));
-                IntPtr intPtr = Marshal.ReadIntPtr(value);
+                IntPtr slot = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NullableAttribute.NativeFieldInfoPtr_NullableFlags));
+                IntPtr intPtr = Marshal.ReadIntPtr(slot);
                 // A zero reference maps to null instead of an empty array wrapper.
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
             }

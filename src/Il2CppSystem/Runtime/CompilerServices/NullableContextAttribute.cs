@@ -18,14 +18,14 @@ namespace Il2CppSystem.Runtime.CompilerServices
                 // Flag is a value field, so the byte at the object base plus the field offset is
                 // read directly and no reference is followed.
                 IntPtr source = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NullableContextAttribute.NativeFieldInfoPtr_Flag));
-                return *(byte*)(void*)source;
+                return *(byte*)source;
             }
             set
             {
                 // A plain store is enough here since no reference is written and no write barrier
                 // is needed.
-                IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NullableContextAttribute.NativeFieldInfoPtr_Flag));
-                *(byte*)(void*)value2 = value;
+                IntPtr target = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NullableContextAttribute.NativeFieldInfoPtr_Flag));
+                *(byte*)target = value;
             }
         }
 
