@@ -70,7 +70,7 @@ namespace MELRERO.Characters.Domain.Abnormality
                 Stink value;
                 // A zero pointer maps to null; otherwise a new wrapper is made on every read, so
                 // two reads are not reference-equal.
-                if (!(obj == IntPtr.Zero))
+                if (obj != IntPtr.Zero)
                 {
                     value = new Stink(obj);
                 }
@@ -100,7 +100,7 @@ namespace MELRERO.Characters.Domain.Abnormality
                 ICanBeStink value;
                 // Same null rule as the stink field: zero gives null, anything else gets a new
                 // wrapper.
-                if (!(obj == IntPtr.Zero))
+                if (obj != IntPtr.Zero)
                 {
                     value = new ICanBeStink(obj);
                 }
