@@ -8,7 +8,7 @@ using Xunit;
 namespace Characters.Tests
 {
     // Gives DeathSignalEventHandler's SendDeathSignal a body of its own, so it doesn't run beside
-    // the death signal job's test.
+    // DeathSignalTests.
     [Collection("DeathSignalEventHandler")]
     public unsafe class ErrorPathTests
     {
